@@ -1,0 +1,38 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppSystem;
+using ST.Geometry.ALDETIX;
+using UnityEngine;
+using Array = System.Array;
+using IntPtr = System.IntPtr;
+using ST.Effects.FrameworksAndDrivers;
+#pragma warning disable CS0108 // hides inherited member
+#pragma warning disable CS0114 // hides inherited member
+
+namespace ST.Effects.FrameworksAndDrivers
+{
+    /// <summary>
+    /// Managed wrapper over a native effect-positioning object; it holds only the native handle and
+    /// declares no managed call to GetPosition.
+    /// </summary>
+    public class IEffectPositioning : Il2CppObjectBase
+    {
+        public IEffectPositioning(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPosition_Public_Abstract_Virtual_New_Vector3_Vector3_Vector3_0;
+
+        static IEffectPositioning()
+        {
+            // The class handle must be stored first, because the method lookup on the next line
+            // resolves its token against it.
+            Il2CppClassPointerStore<IEffectPositioning>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Effects.ALDETIX.dll", "ST.Effects.FrameworksAndDrivers", nameof(IEffectPositioning));
+            // The method token is fixed; it only resolves against the class loaded from
+            // ST.Effects.ALDETIX.dll.
+            NativeMethodInfoPtr_GetPosition_Public_Abstract_Virtual_New_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IEffectPositioning>.NativeClassPtr, 100663297);
+        }
+    }
+}
