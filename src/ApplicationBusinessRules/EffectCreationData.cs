@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Common.Attributes;
 
 namespace ST.Effects.ApplicationBusinessRules
 {
@@ -54,6 +55,24 @@ namespace ST.Effects.ApplicationBusinessRules
         /// </summary>
         public EffectCreationData(IntPtr pointer) : base(pointer)
         {
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe EffectCreationData(IEffectTarget effectTarget, UnityEngine.Vector3 initialVelocity, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, UnityEngine.Vector3 scaling) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectCreationData>.NativeClassPtr))
+        {
+            IntPtr obj;
+            // A reference goes in its slot as the object pointer, a value as the address of the
+            // parameter.
+            IntPtr* ptr = stackalloc IntPtr[5];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(effectTarget);
+            ptr[1] = (IntPtr)(&initialVelocity);
+            ptr[2] = (IntPtr)(&position);
+            ptr[3] = (IntPtr)(&rotation);
+            ptr[4] = (IntPtr)(&scaling);
+            // A value type's constructor runs on the unboxed data, not on the box around it.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EffectCreationData.NativeMethodInfoPtr__ctor_Public_Void_IEffectTarget_Vector3_Vector3_Quaternion_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
+            Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
         public unsafe IEffectTarget EffectTarget

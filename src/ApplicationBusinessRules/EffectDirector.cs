@@ -34,6 +34,24 @@ namespace ST.Effects.ApplicationBusinessRules
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void Initialize(BaseEffect effect, bool useParenting, ST.Effects.FrameworksAndDrivers.IEffectPositioning effectPositioning, ST.Effects.FrameworksAndDrivers.IEffectRotating effectRotating, ST.Effects.FrameworksAndDrivers.IEffectScaling effectScaling, bool destroyOnEnd)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr obj;
+            // The two flags go in their slots as the addresses of the parameters.
+            IntPtr* ptr = stackalloc IntPtr[6];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(effect);
+            ptr[1] = (IntPtr)(&useParenting);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(effectPositioning);
+            ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(effectRotating);
+            ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(effectScaling);
+            ptr[5] = (IntPtr)(&destroyOnEnd);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_Initialize_Public_Void_BaseEffect_Boolean_IEffectPositioning_IEffectRotating_IEffectScaling_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+            Il2CppException.RaiseExceptionIfNecessary(obj);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SetTarget(IEffectTarget effectTarget)
         {
             // Throws early if the wrapper has no native object, before any argument is marshalled.
@@ -82,8 +100,8 @@ namespace ST.Effects.ApplicationBusinessRules
             NativeFieldInfoPtr__spawnPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, "_spawnPoint");
             NativeFieldInfoPtr__direction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, "_direction");
             NativeFieldInfoPtr__effectFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, "_effectFactory");
-            // These three fields have no constructor parameter and are set only through the native
-            // object, not by anything shown here.
+            // These three fields have no constructor parameter; Initialize hands them to the native
+            // object.
             NativeFieldInfoPtr__effectPositioning = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, "_effectPositioning");
             NativeFieldInfoPtr__effectRotating = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, "_effectRotating");
             NativeFieldInfoPtr__effectScaling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, "_effectScaling");
@@ -91,7 +109,6 @@ namespace ST.Effects.ApplicationBusinessRules
             NativeFieldInfoPtr__lastEffect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, "_lastEffect");
             NativeFieldInfoPtr__effectTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, "_effectTarget");
             NativeMethodInfoPtr__ctor_Public_Void_IEffectFactory_IDirectionGetter_IMovingPosition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, 100663325);
-            // This method pointer is resolved, but no managed wrapper here calls it.
             NativeMethodInfoPtr_Initialize_Public_Void_BaseEffect_Boolean_IEffectPositioning_IEffectRotating_IEffectScaling_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, 100663326);
             NativeMethodInfoPtr_SetTarget_Public_Void_IEffectTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectDirector>.NativeClassPtr, 100663327);
             // Create and End resolve by consecutive tokens; the tokens must match the loaded

@@ -68,6 +68,25 @@ public class EffectDirector2D : Il2CppSystem.Object
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe void Initialize(ST.Effects.ApplicationBusinessRules.IEffectStore effectStore, bool useParenting, ST.Effects.FrameworksAndDrivers.IEffectPositioning effectPositioning, ST.Effects.FrameworksAndDrivers.IEffectRotating effectRotating, ST.Effects.FrameworksAndDrivers.IEffectScaling effectScaling, bool destroyOnEnd)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr ptr = default(System.IntPtr);
+        // References go in their slots as object pointers, the two flags as the addresses of the
+        // parameters.
+        System.IntPtr* intPtr = stackalloc System.IntPtr[6];
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(effectStore);
+        intPtr[1] = (System.IntPtr)(&useParenting);
+        intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(effectPositioning);
+        intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(effectRotating);
+        intPtr[4] = IL2CPP.Il2CppObjectBaseToPtr(effectScaling);
+        intPtr[5] = (System.IntPtr)(&destroyOnEnd);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_Initialize_Public_Void_IEffectStore_Boolean_IEffectPositioning_IEffectRotating_IEffectScaling_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+    
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void SetTarget(ST.Effects.ApplicationBusinessRules.IEffectTarget effectTarget)
     {
         // Throws early when the wrapper has no native object, before the argument buffer is built.
@@ -125,7 +144,6 @@ public class EffectDirector2D : Il2CppSystem.Object
         // Methods are found by metadata token rather than by name, so these numbers must match the
         // loaded assembly exactly; a mismatch yields the wrong method or none at all.
         EffectDirector2D.NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_IDirectionGetter_DiContainer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectDirector2D>.NativeClassPtr, 100663330);
-        // Initialize is resolved here but this class exposes no managed wrapper for it.
         EffectDirector2D.NativeMethodInfoPtr_Initialize_Public_Void_IEffectStore_Boolean_IEffectPositioning_IEffectRotating_IEffectScaling_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectDirector2D>.NativeClassPtr, 100663331);
         EffectDirector2D.NativeMethodInfoPtr_SetTarget_Public_Void_IEffectTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectDirector2D>.NativeClassPtr, 100663332);
         EffectDirector2D.NativeMethodInfoPtr_Create_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectDirector2D>.NativeClassPtr, 100663333);
