@@ -6,14 +6,27 @@ using Il2CppInterop.Runtime.InteropTypes;
 namespace ST.Effects.ApplicationBusinessRules;
 
 /// <summary>
-/// Wrapper over IEffectFactory. Its Initialize handle is resolved but has no managed entry point
-/// here.
+/// Wrapper over IEffectFactory, which is initialized with its effect and creates effects from
+/// creation data.
 /// </summary>
 public class IEffectFactory : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_BaseEffect_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_BaseEffect_EffectCreationData_0;
+
+	[CallerCount(0)]
+	public virtual unsafe void Initialize(BaseEffect effect, bool useParenting)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// The flag goes in its slot as the address of the parameter.
+		IntPtr* value = stackalloc IntPtr[2];
+		*value = IL2CPP.Il2CppObjectBaseToPtr(effect);
+		value[1] = (IntPtr)(&useParenting);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_BaseEffect_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
 
 	[CallerCount(0)]
 	public virtual unsafe BaseEffect Create(EffectCreationData effectCreationData)

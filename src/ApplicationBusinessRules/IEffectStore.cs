@@ -3,12 +3,13 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
 
 namespace ST.Effects.ApplicationBusinessRules;
 
 /// <summary>
-/// Wrapper over IEffectStore. The handles for GetEffect and GetEffectNumber are resolved but have
-/// no managed methods.
+/// Wrapper over IEffectStore, which hands out its effects, and the effect and its number for a
+/// position.
 /// </summary>
 public class IEffectStore : Il2CppObjectBase
 {
@@ -17,6 +18,33 @@ public class IEffectStore : Il2CppObjectBase
 	private static readonly IntPtr NativeMethodInfoPtr_GetEffectNumber_Public_Abstract_Virtual_New_Int32_Vector3_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetEffects_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_BaseEffect_0;
+
+	[CallerCount(0)]
+	public virtual unsafe BaseEffect GetEffect(Vector3 position)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// The position goes in its slot as the address of the parameter.
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&position);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffect_Public_Abstract_Virtual_New_BaseEffect_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = intPtr2;
+		return (intPtr2 != IntPtr.Zero) ? new BaseEffect(intPtr3) : null;
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe int GetEffectNumber(Vector3 position)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&position);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectNumber_Public_Abstract_Virtual_New_Int32_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// The int arrives boxed and is read out of the box.
+		return *(int*)IL2CPP.il2cpp_object_unbox(obj);
+	}
 
 	[CallerCount(0)]
 	public virtual unsafe Il2CppReferenceArray<BaseEffect> GetEffects()

@@ -6,8 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 namespace ST.Effects.ApplicationBusinessRules;
 
 /// <summary>
-/// Wrapper over IHeartScreenEffect. Show is resolved but has no managed method, so only Hide and
-/// Clear can be called from here.
+/// Wrapper over IHeartScreenEffect, which shows, hides and clears the effect.
 /// </summary>
 public class IHeartScreenEffect : Il2CppObjectBase
 {
@@ -16,6 +15,18 @@ public class IHeartScreenEffect : Il2CppObjectBase
 	private static readonly IntPtr NativeMethodInfoPtr_Hide_Public_Abstract_Virtual_New_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0;
+
+	[CallerCount(0)]
+	public virtual unsafe void Show(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// The flag goes in its slot as the address of the parameter.
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Show_Public_Abstract_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
 
 	[CallerCount(0)]
 	public virtual unsafe void Hide()
@@ -48,8 +59,6 @@ public class IHeartScreenEffect : Il2CppObjectBase
 	static IHeartScreenEffect()
 	{
 		Il2CppClassPointerStore<IHeartScreenEffect>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Effects.ABR.dll", "ST.Effects.ApplicationBusinessRules", "IHeartScreenEffect");
-		// All three handles are resolved together, even though Show is never invoked from this
-		// class.
 		NativeMethodInfoPtr_Show_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IHeartScreenEffect>.NativeClassPtr, 100663349);
 		NativeMethodInfoPtr_Hide_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IHeartScreenEffect>.NativeClassPtr, 100663350);
 		NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IHeartScreenEffect>.NativeClassPtr, 100663351);

@@ -1,17 +1,45 @@
 using System;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace ST.Effects.ApplicationBusinessRules;
 
 /// <summary>
-/// Wrapper over IHitEffectPlant that holds only class and method handles, with no callable methods.
+/// Wrapper over IHitEffectPlant, which initializes and creates effects by effect number.
 /// </summary>
 public class IHitEffectPlant : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_Int32_BaseEffect_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_BaseEffect_Int32_EffectCreationData_0;
+
+	[CallerCount(0)]
+	public virtual unsafe void Initialize(int effectNumber, BaseEffect effect)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		// The number goes in its slot as the address of the parameter, the effect as its pointer.
+		IntPtr* value = stackalloc IntPtr[2];
+		*value = (IntPtr)(&effectNumber);
+		value[1] = IL2CPP.Il2CppObjectBaseToPtr(effect);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_Int32_BaseEffect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe BaseEffect Create(int effectNumber, EffectCreationData effectCreationData)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* value = stackalloc IntPtr[2];
+		*value = (IntPtr)(&effectNumber);
+		value[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_BaseEffect_Int32_EffectCreationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = intPtr2;
+		return (intPtr2 != IntPtr.Zero) ? new BaseEffect(intPtr3) : null;
+	}
 
 	public IHitEffectPlant(IntPtr pointer)
 		: base(pointer)

@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -14,8 +15,8 @@ using ST.Effects.FrameworksAndDrivers;
 namespace ST.Effects.FrameworksAndDrivers
 {
     /// <summary>
-    /// Managed wrapper over a native effect-positioning object; it holds only the native handle and
-    /// declares no managed call to GetPosition.
+    /// Managed wrapper over a native effect-positioning object; GetPosition runs the implementing
+    /// class's code.
     /// </summary>
     public class IEffectPositioning : Il2CppObjectBase
     {
@@ -33,6 +34,21 @@ namespace ST.Effects.FrameworksAndDrivers
             // The method token is fixed; it only resolves against the class loaded from
             // ST.Effects.ALDETIX.dll.
             NativeMethodInfoPtr_GetPosition_Public_Abstract_Virtual_New_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IEffectPositioning>.NativeClassPtr, 100663297);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe Vector3 GetPosition(Vector3 value1, Vector3 value2)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            // Each Vector3 goes in its slot as the address of the parameter.
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = (IntPtr)(&value1);
+            ptr[1] = (IntPtr)(&value2);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPosition_Public_Abstract_Virtual_New_Vector3_Vector3_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            // The Vector3 arrives boxed and is copied out of the box.
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -14,8 +15,8 @@ using ST.Effects.FrameworksAndDrivers;
 namespace ST.Effects.FrameworksAndDrivers
 {
     /// <summary>
-    /// Managed wrapper over a native effect-scaling object; it holds the native handle without a
-    /// managed GetScale call.
+    /// Managed wrapper over a native effect-scaling object; GetScale runs the implementing class's
+    /// code.
     /// </summary>
     public class IEffectScaling : Il2CppObjectBase
     {
@@ -32,6 +33,20 @@ namespace ST.Effects.FrameworksAndDrivers
             Il2CppClassPointerStore<IEffectScaling>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Effects.ALDETIX.dll", "ST.Effects.FrameworksAndDrivers", nameof(IEffectScaling));
             // This fixed token is resolved against the class handle and stored once for GetScale.
             NativeMethodInfoPtr_GetScale_Public_Abstract_Virtual_New_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IEffectScaling>.NativeClassPtr, 100663299);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe Vector3 GetScale(Vector3 value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            // The Vector3 goes in its slot as the address of the parameter.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetScale_Public_Abstract_Virtual_New_Vector3_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            // The Vector3 arrives boxed and is copied out of the box.
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 }
