@@ -249,7 +249,8 @@ namespace Il2CppStandIn
     {
         /// <summary>
         /// A native method's code: the object, then one slot per argument (an object pointer for a
-        /// reference, the address of the value for a value type); returns an object, a box or Zero.
+        /// reference, the address of the value for a value type, the unboxed data for
+        /// EffectCreationData); returns an object, a boxed value or Zero.
         /// </summary>
         public delegate IntPtr NativeCode(IntPtr obj, IntPtr* args);
 

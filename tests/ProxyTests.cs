@@ -80,6 +80,8 @@ public unsafe class ProxyTests
 		Assert.Null(closure.Owner);
 		closure.Owner = director;
 		Assert.Equal(director.Pointer, *Slot(closure, closureClass, "<>4__this"));
+		*Slot(closure, closureClass, "<>4__this") = New<EffectDirector2D>();
+		Assert.Equal(*Slot(closure, closureClass, "<>4__this"), closure.Owner.Pointer);
 		ValueField(closure, closureClass, "useParenting", true, false);
 	}
 
