@@ -27,7 +27,7 @@ public class BaseEffectFactory : UnityEngine.MonoBehaviour
 		// The method is resolved through il2cpp_object_get_virtual_method on the real object, so
 		// the native override of a derived factory runs rather than the base slot. The argument
 		// pointer is null because CreateEffect takes no parameters.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateEffect_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateEffect_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// A native exception only reaches managed code through this check. Without it, a failed
 		// call would return as if it had succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -60,7 +60,7 @@ public class BaseEffectFactory : UnityEngine.MonoBehaviour
 		IntPtr* intPtr2 = null;
 		// The object was already allocated by il2cpp_object_new in the chained constructor. This
 		// call only runs the native constructor on it.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -71,7 +71,7 @@ namespace ST.Effects.ApplicationBusinessRules
             ptr[3] = (IntPtr)(&rotation);
             ptr[4] = (IntPtr)(&scaling);
             // A value type's constructor runs on the unboxed data, not on the box around it.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EffectCreationData.NativeMethodInfoPtr__ctor_Public_Void_IEffectTarget_Vector3_Vector3_Quaternion_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
+            IL2CPP.il2cpp_runtime_invoke(EffectCreationData.NativeMethodInfoPtr__ctor_Public_Void_IEffectTarget_Vector3_Vector3_Quaternion_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 

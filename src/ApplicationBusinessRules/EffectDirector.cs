@@ -26,7 +26,7 @@ namespace ST.Effects.ApplicationBusinessRules
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(spawnPoint);
             // The native call reports failure through the out exception pointer rather than its
             // return value.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr__ctor_Public_Void_IEffectFactory_IDirectionGetter_IMovingPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr__ctor_Public_Void_IEffectFactory_IDirectionGetter_IMovingPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             // Rethrows any native exception as a managed one; without this, native failures would
             // pass silently.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -46,7 +46,7 @@ namespace ST.Effects.ApplicationBusinessRules
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(effectRotating);
             ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(effectScaling);
             ptr[5] = (IntPtr)(&destroyOnEnd);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_Initialize_Public_Void_BaseEffect_Boolean_IEffectPositioning_IEffectRotating_IEffectScaling_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_Initialize_Public_Void_BaseEffect_Boolean_IEffectPositioning_IEffectRotating_IEffectScaling_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -59,7 +59,7 @@ namespace ST.Effects.ApplicationBusinessRules
             IntPtr obj;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(effectTarget);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_SetTarget_Public_Void_IEffectTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_SetTarget_Public_Void_IEffectTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -71,7 +71,7 @@ namespace ST.Effects.ApplicationBusinessRules
             IntPtr obj;
             // Parameterless native methods take a null argument array.
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_Create_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_Create_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -82,7 +82,7 @@ namespace ST.Effects.ApplicationBusinessRules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj;
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 

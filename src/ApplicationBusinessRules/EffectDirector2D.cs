@@ -59,7 +59,7 @@ public class EffectDirector2D : Il2CppSystem.Object
         // The object was already allocated by the chained constructor, so this call only runs the
         // native constructor body on it. Null arguments are passed through as zero pointers and it
         // is left to native code to reject them.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_IDirectionGetter_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_IDirectionGetter_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         // A native exception comes back through the out pointer rather than being thrown, so this
         // line converts it into a managed throw; skipping it would silently ignore a failed
         // construction.
@@ -81,7 +81,7 @@ public class EffectDirector2D : Il2CppSystem.Object
         intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(effectRotating);
         intPtr[4] = IL2CPP.Il2CppObjectBaseToPtr(effectScaling);
         intPtr[5] = (System.IntPtr)(&destroyOnEnd);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_Initialize_Public_Void_IEffectStore_Boolean_IEffectPositioning_IEffectRotating_IEffectScaling_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_Initialize_Public_Void_IEffectStore_Boolean_IEffectPositioning_IEffectRotating_IEffectScaling_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     
@@ -96,7 +96,7 @@ public class EffectDirector2D : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(effectTarget);
         // A null target is passed as a zero pointer; whether that clears the target is up to
         // native code.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_SetTarget_Public_Void_IEffectTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_SetTarget_Public_Void_IEffectTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     
@@ -108,7 +108,7 @@ public class EffectDirector2D : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = default(System.IntPtr);
         System.IntPtr* intPtr = default(System.IntPtr*);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_Create_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_Create_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     
@@ -119,7 +119,7 @@ public class EffectDirector2D : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = default(System.IntPtr);
         System.IntPtr* intPtr = default(System.IntPtr*);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     
@@ -343,7 +343,7 @@ public class EffectDirector2D : Il2CppSystem.Object
         {
             System.IntPtr ptr = default(System.IntPtr);
             System.IntPtr* intPtr = default(System.IntPtr*);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.InitializeClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.InitializeClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         
