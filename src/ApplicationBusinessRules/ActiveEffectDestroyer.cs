@@ -45,7 +45,7 @@ public class ActiveEffectDestroyer : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 903256, XrefRangeEnd = 903279, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void DeleteAllActiveEffects()
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		// The stored method is invoked directly, with no virtual lookup, so this class's native
 		// implementation always runs.
@@ -57,7 +57,7 @@ public class ActiveEffectDestroyer : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 903279, XrefRangeEnd = 903283, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void ReserveDestroy(IImmediateEffectDeletable immediateEffectDeletable)
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(immediateEffectDeletable);

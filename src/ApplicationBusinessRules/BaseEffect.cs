@@ -16,7 +16,7 @@ public class BaseEffect : MonoBehaviour
 	[CallerCount(0)]
 	public virtual unsafe void Initialize(EffectCreationData effectCreationData)
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
@@ -29,7 +29,7 @@ public class BaseEffect : MonoBehaviour
 	[CallerCount(0)]
 	public virtual unsafe void OverrideDestroyBehaviour(IImmediateEffectDeleter immediateEffectDeleter)
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(immediateEffectDeleter);
@@ -42,7 +42,7 @@ public class BaseEffect : MonoBehaviour
 	[CallerCount(0)]
 	public virtual unsafe void DeleteSelf()
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseEffect.NativeMethodInfoPtr_DeleteSelf_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);

@@ -86,7 +86,7 @@ public class Effect2D : BaseEffect
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 903233, XrefRangeEnd = 903242, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Initialize(EffectCreationData effectCreationData)
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
@@ -103,7 +103,7 @@ public class Effect2D : BaseEffect
 	[CachedScanResults(RefRangeStart = 23584, RefRangeEnd = 23585, XrefRangeStart = 23584, XrefRangeEnd = 23585, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void OverrideDestroyBehaviour(IImmediateEffectDeleter immediateEffectDeleter)
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(immediateEffectDeleter);
@@ -117,7 +117,7 @@ public class Effect2D : BaseEffect
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 903242, XrefRangeEnd = 903249, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void DeleteSelf()
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Effect2D.NativeMethodInfoPtr_DeleteSelf_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
