@@ -23,11 +23,10 @@ public class BaseEffectFactory : UnityEngine.MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* intPtr2 = null;
 		// The method is resolved through il2cpp_object_get_virtual_method on the real object, so
 		// the native override of a derived factory runs rather than the base slot. The argument
 		// pointer is null because CreateEffect takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateEffect_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateEffect_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A native exception only reaches managed code through this check. Without it, a failed
 		// call would return as if it had succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -57,10 +56,9 @@ public class BaseEffectFactory : UnityEngine.MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseEffectFactory>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* intPtr2 = null;
 		// The object was already allocated by il2cpp_object_new in the chained constructor. This
 		// call only runs the native constructor on it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -70,8 +70,7 @@ namespace ST.Effects.ApplicationBusinessRules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj;
             // Parameterless native methods take a null argument array.
-            IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_Create_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_Create_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -81,8 +80,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj;
-            IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 

@@ -107,8 +107,7 @@ public class EffectDirector2D : Il2CppSystem.Object
         // Create and End take no arguments, so the argument pointer stays null.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = default(System.IntPtr);
-        System.IntPtr* intPtr = default(System.IntPtr*);
-        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_Create_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_Create_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     
@@ -118,8 +117,7 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr = default(System.IntPtr);
-        System.IntPtr* intPtr = default(System.IntPtr*);
-        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     
@@ -342,8 +340,7 @@ public class EffectDirector2D : Il2CppSystem.Object
         public unsafe InitializeClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectDirector2D.InitializeClosure>.NativeClassPtr))
         {
             System.IntPtr ptr = default(System.IntPtr);
-            System.IntPtr* intPtr = default(System.IntPtr*);
-            IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.InitializeClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.InitializeClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         

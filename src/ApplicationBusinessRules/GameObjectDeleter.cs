@@ -28,8 +28,7 @@ namespace ST.Effects.ApplicationBusinessRules
 		public unsafe GameObjectDeleter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObjectDeleter>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(GameObjectDeleter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(GameObjectDeleter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
