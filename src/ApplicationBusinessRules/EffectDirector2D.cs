@@ -354,8 +354,7 @@ public class EffectDirector2D : Il2CppSystem.Object
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(s);
             System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EffectDirector2D.InitializeClosure.NativeMethodInfoPtr_GetFactory, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            System.IntPtr intPtr3 = intPtr2;
-            return intPtr3 == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectFactory(intPtr3);
+            return intPtr2 == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectFactory(intPtr2);
         }
         
         static InitializeClosure()

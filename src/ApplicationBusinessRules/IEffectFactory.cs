@@ -37,9 +37,8 @@ public class IEffectFactory : Il2CppObjectBase
 		*value = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_BaseEffect_EffectCreationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		// A zero return from the runtime becomes null rather than a wrapper around a zero pointer.
-		return (intPtr2 != IntPtr.Zero) ? new BaseEffect(intPtr3) : null;
+		return (intPtr2 != IntPtr.Zero) ? new BaseEffect(intPtr2) : null;
 	}
 
 	public IEffectFactory(IntPtr pointer)

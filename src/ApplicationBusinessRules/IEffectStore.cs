@@ -29,8 +29,7 @@ public class IEffectStore : Il2CppObjectBase
 		*ptr = (IntPtr)(&position);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffect_Public_Abstract_Virtual_New_BaseEffect_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 != IntPtr.Zero) ? new BaseEffect(intPtr3) : null;
+		return (intPtr2 != IntPtr.Zero) ? new BaseEffect(intPtr2) : null;
 	}
 
 	[CallerCount(0)]
@@ -54,10 +53,9 @@ public class IEffectStore : Il2CppObjectBase
 		// The call takes no arguments, and the result is a runtime array pointer.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffects_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_BaseEffect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		// A zero pointer maps to null, so callers must handle a null array as well as an empty
 		// one.
-		return (intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<BaseEffect>(intPtr3) : null;
+		return (intPtr2 != IntPtr.Zero) ? new Il2CppReferenceArray<BaseEffect>(intPtr2) : null;
 	}
 
 	public IEffectStore(IntPtr pointer)

@@ -37,8 +37,7 @@ public class IHitEffectPlant : Il2CppObjectBase
 		value[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(effectCreationData));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_BaseEffect_Int32_EffectCreationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 != IntPtr.Zero) ? new BaseEffect(intPtr3) : null;
+		return (intPtr2 != IntPtr.Zero) ? new BaseEffect(intPtr2) : null;
 	}
 
 	public IHitEffectPlant(IntPtr pointer)
