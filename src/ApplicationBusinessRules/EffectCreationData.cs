@@ -105,10 +105,10 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_InitialVelocity)));
+                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_InitialVelocity)));
                 // Plain value fields are copied directly with no barrier, since they hold no
                 // managed references.
-                return *(UnityEngine.Vector3*)(void*)value;
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set
             {
@@ -120,8 +120,8 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Position)));
-                return *(UnityEngine.Vector3*)(void*)value;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Position)));
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set
             {
@@ -133,8 +133,8 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Rotation)));
-                return *(UnityEngine.Quaternion*)(void*)value;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Rotation)));
+                return *(UnityEngine.Quaternion*)(void*)fieldAddress;
             }
             set
             {
@@ -146,8 +146,8 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Scaling)));
-                return *(UnityEngine.Vector3*)(void*)value;
+                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Scaling)));
+                return *(UnityEngine.Vector3*)(void*)fieldAddress;
             }
             set
             {

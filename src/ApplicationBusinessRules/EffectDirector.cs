@@ -253,10 +253,10 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__destroyOnEnd)));
+                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__destroyOnEnd)));
                 // Booleans are read as one byte at the field offset, with no barrier since no
                 // reference is stored.
-                return *(bool*)(void*)value;
+                return *(bool*)(void*)fieldAddress;
             }
             set
             {
