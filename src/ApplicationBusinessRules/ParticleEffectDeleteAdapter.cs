@@ -30,7 +30,7 @@ public class ParticleEffectDeleteAdapter : MonoBehaviour
     public unsafe void OnParticleSystemStopped()
     {
         IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(ParticleEffectDeleteAdapter.NativeMethodInfoPtr_OnParticleSystemStopped_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out obj);
+        IL2CPP.il2cpp_runtime_invoke(ParticleEffectDeleteAdapter.NativeMethodInfoPtr_OnParticleSystemStopped_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         // Rethrows any exception the native call reported as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
@@ -43,7 +43,7 @@ public class ParticleEffectDeleteAdapter : MonoBehaviour
     public unsafe ParticleEffectDeleteAdapter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParticleEffectDeleteAdapter>.NativeClassPtr))
     {
         IntPtr obj;
-        IL2CPP.il2cpp_runtime_invoke(ParticleEffectDeleteAdapter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out obj);
+        IL2CPP.il2cpp_runtime_invoke(ParticleEffectDeleteAdapter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     
@@ -75,8 +75,8 @@ public class ParticleEffectDeleteAdapter : MonoBehaviour
         {
             // The field's address is the native object pointer plus the offset resolved in the
             // static constructor; the slot holds a raw object pointer.
-            IntPtr obj = (IntPtr)((byte*)((IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)(IL2CPP.il2cpp_field_get_offset(ParticleEffectDeleteAdapter.NativeFieldInfoPtr__effect)))));
-            IntPtr value = *(IntPtr*)((void*)obj);
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ParticleEffectDeleteAdapter.NativeFieldInfoPtr__effect));
+            IntPtr value = *(IntPtr*)fieldAddress;
             BaseEffect result;
             // A zero pointer maps to null instead of a wrapper around nothing.
             if (value == IntPtr.Zero)
@@ -93,10 +93,10 @@ public class ParticleEffectDeleteAdapter : MonoBehaviour
         }
         set
         {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier keeps the garbage collector aware of the new reference. The value
             // goes through the null-tolerant conversion, so assigning null clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)((IntPtr*)((byte*)obj + (int)(IL2CPP.il2cpp_field_get_offset(ParticleEffectDeleteAdapter.NativeFieldInfoPtr__effect))))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(ParticleEffectDeleteAdapter.NativeFieldInfoPtr__effect)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -104,8 +104,8 @@ public class ParticleEffectDeleteAdapter : MonoBehaviour
     {
         get
         {
-            IntPtr obj = (IntPtr)((byte*)((IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)(IL2CPP.il2cpp_field_get_offset(ParticleEffectDeleteAdapter.NativeFieldInfoPtr__immediateEffectDeletable)))));
-            IntPtr value = *(IntPtr*)((void*)obj);
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ParticleEffectDeleteAdapter.NativeFieldInfoPtr__immediateEffectDeletable));
+            IntPtr value = *(IntPtr*)fieldAddress;
             IImmediateEffectDeletable result;
             if (value == IntPtr.Zero)
             {
@@ -119,8 +119,8 @@ public class ParticleEffectDeleteAdapter : MonoBehaviour
         }
         set
         {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)((IntPtr*)((byte*)obj + (int)(IL2CPP.il2cpp_field_get_offset(ParticleEffectDeleteAdapter.NativeFieldInfoPtr__immediateEffectDeletable))))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(ParticleEffectDeleteAdapter.NativeFieldInfoPtr__immediateEffectDeletable)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
