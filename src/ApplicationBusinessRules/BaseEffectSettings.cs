@@ -87,7 +87,7 @@ public class BaseEffectSettings : UnityEngine.ScriptableObject
 		// Runtime invoke returns value-type results boxed, so the bool is read from the unboxed
 		// payload. The exception check has to run first, since a throwing call returns no box to
 		// unbox.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	[CallerCount(0)]
@@ -99,7 +99,7 @@ public class BaseEffectSettings : UnityEngine.ScriptableObject
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Same boxed-result rule as IsProjectile. Reordering these two lines would unbox before a
 		// failure is raised.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	static BaseEffectSettings()

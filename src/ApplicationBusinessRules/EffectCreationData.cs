@@ -82,7 +82,7 @@ namespace ST.Effects.ApplicationBusinessRules
                 // The field offset is added to the object's base address; the NotNull call throws
                 // if this wrapper holds no native object.
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_EffectTarget)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 IEffectTarget result;
                 // A zero reference maps to null instead of a wrapper around a null pointer.
                 if (intPtr == IntPtr.Zero)
@@ -108,7 +108,7 @@ namespace ST.Effects.ApplicationBusinessRules
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_InitialVelocity)));
                 // Plain value fields are copied directly with no barrier, since they hold no
                 // managed references.
-                return *(UnityEngine.Vector3*)(void*)fieldAddress;
+                return *(UnityEngine.Vector3*)fieldAddress;
             }
             set
             {
@@ -121,7 +121,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Position)));
-                return *(UnityEngine.Vector3*)(void*)fieldAddress;
+                return *(UnityEngine.Vector3*)fieldAddress;
             }
             set
             {
@@ -134,7 +134,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Rotation)));
-                return *(UnityEngine.Quaternion*)(void*)fieldAddress;
+                return *(UnityEngine.Quaternion*)fieldAddress;
             }
             set
             {
@@ -147,7 +147,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Scaling)));
-                return *(UnityEngine.Vector3*)(void*)fieldAddress;
+                return *(UnityEngine.Vector3*)fieldAddress;
             }
             set
             {

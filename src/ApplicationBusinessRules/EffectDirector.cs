@@ -131,7 +131,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__spawnPoint)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Geometry.Domain.IMovingPosition result;
                 // A zero field maps to null rather than to a wrapper of a null pointer.
                 if (intPtr == IntPtr.Zero)
@@ -154,7 +154,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__direction)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Geometry.Domain.IDirectionGetter result;
                 if (intPtr == IntPtr.Zero)
                     result = default;
@@ -174,7 +174,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectFactory)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 IEffectFactory result;
                 if (intPtr == IntPtr.Zero)
                     result = default;
@@ -194,7 +194,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectPositioning)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Effects.FrameworksAndDrivers.IEffectPositioning result;
                 if (intPtr == IntPtr.Zero)
                     result = default;
@@ -214,7 +214,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectRotating)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Effects.FrameworksAndDrivers.IEffectRotating result;
                 if (intPtr == IntPtr.Zero)
                     result = default;
@@ -234,7 +234,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectScaling)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Effects.FrameworksAndDrivers.IEffectScaling result;
                 if (intPtr == IntPtr.Zero)
                     result = default;
@@ -256,7 +256,7 @@ namespace ST.Effects.ApplicationBusinessRules
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__destroyOnEnd)));
                 // Booleans are read as one byte at the field offset, with no barrier since no
                 // reference is stored.
-                return *(bool*)(void*)fieldAddress;
+                return *(bool*)fieldAddress;
             }
             set
             {
@@ -273,7 +273,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__lastEffect)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 BaseEffect result;
                 if (intPtr == IntPtr.Zero)
                     result = default;
@@ -293,7 +293,7 @@ namespace ST.Effects.ApplicationBusinessRules
             get
             {
                 IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectTarget)));
-                IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 IEffectTarget result;
                 if (intPtr == IntPtr.Zero)
                     result = default;

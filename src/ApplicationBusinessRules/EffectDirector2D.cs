@@ -162,11 +162,11 @@ public class EffectDirector2D : Il2CppSystem.Object
         {
             // The field offset is looked up at runtime from the field handle instead of being
             // hard-coded, so the accessor keeps working if the native layout shifts.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__spawnPoint));
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__spawnPoint));
             // A zero pointer means the native field is unset and maps to null; otherwise a new
             // wrapper is created on every read, so two reads are not reference-equal even when
             // they point at the same native object.
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Geometry.Domain.IMovingPosition(*(IntPtr*)(void*)intPtr);
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Geometry.Domain.IMovingPosition(*(IntPtr*)intPtr);
         }
         set
         {
@@ -174,7 +174,7 @@ public class EffectDirector2D : Il2CppSystem.Object
             // Reference fields are written through the garbage collector's write barrier rather
             // than a raw store, so the collector sees the new reference; a plain pointer write
             // could let the referenced object be collected or moved unnoticed.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__spawnPoint)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__spawnPoint)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -182,13 +182,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__direction));
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Geometry.Domain.IDirectionGetter(*(IntPtr*)(void*)intPtr);
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__direction));
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Geometry.Domain.IDirectionGetter(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__direction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__direction)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -196,15 +196,15 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectFactories));
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectFactories));
             // The array wrapper views the native array in place; writing its elements changes the
             // director's factories directly.
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new Il2CppReferenceArray<ST.Effects.ApplicationBusinessRules.IEffectFactory>(*(IntPtr*)(void*)intPtr);
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new Il2CppReferenceArray<ST.Effects.ApplicationBusinessRules.IEffectFactory>(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectFactories)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectFactories)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -212,13 +212,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__diContainer));
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new Zenject.DiContainer(*(IntPtr*)(void*)intPtr);
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__diContainer));
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new Zenject.DiContainer(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__diContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__diContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -226,13 +226,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectStore));
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectStore(*(IntPtr*)(void*)intPtr);
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectStore));
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectStore(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectStore)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectStore)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -240,13 +240,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectPositioning));
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectPositioning(*(IntPtr*)(void*)intPtr);
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectPositioning));
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectPositioning(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectPositioning)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectPositioning)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -254,13 +254,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectRotating));
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectRotating(*(IntPtr*)(void*)intPtr);
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectRotating));
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectRotating(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectRotating)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectRotating)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -268,13 +268,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectScaling));
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectScaling(*(IntPtr*)(void*)intPtr);
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectScaling));
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.FrameworksAndDrivers.IEffectScaling(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectScaling)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectScaling)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -282,13 +282,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__destroyOnEnd));
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__destroyOnEnd));
             // A native bool occupies one byte; any nonzero value reads as true.
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         set
         {
-            *(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__destroyOnEnd)) = value ? (sbyte)1 : (sbyte)0;
+            *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__destroyOnEnd)) = value ? (sbyte)1 : (sbyte)0;
         }
     }
     
@@ -296,13 +296,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__lastEffect));
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.BaseEffect(*(IntPtr*)(void*)intPtr);
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__lastEffect));
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.BaseEffect(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__lastEffect)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__lastEffect)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -310,13 +310,13 @@ public class EffectDirector2D : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectTarget));
-            return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectTarget(*(IntPtr*)(void*)intPtr);
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectTarget));
+            return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.IEffectTarget(*(IntPtr*)intPtr);
         }
         set
         {
             System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.NativeFieldInfoPtr__effectTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -380,13 +380,13 @@ public class EffectDirector2D : Il2CppSystem.Object
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.InitializeClosure.NativeFieldInfoPtr_Owner));
-                return (*(IntPtr*)(void*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.EffectDirector2D(*(IntPtr*)(void*)intPtr);
+                System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.InitializeClosure.NativeFieldInfoPtr_Owner));
+                return (*(IntPtr*)intPtr) == System.IntPtr.Zero ? null : new ST.Effects.ApplicationBusinessRules.EffectDirector2D(*(IntPtr*)intPtr);
             }
             set
             {
                 System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.InitializeClosure.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (System.IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.InitializeClosure.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -394,12 +394,12 @@ public class EffectDirector2D : Il2CppSystem.Object
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.InitializeClosure.NativeFieldInfoPtr_useParenting));
-                return *(byte*)(void*)intPtr != 0;
+                System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.InitializeClosure.NativeFieldInfoPtr_useParenting));
+                return *(byte*)intPtr != 0;
             }
             set
             {
-                *(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.InitializeClosure.NativeFieldInfoPtr_useParenting)) = value ? (sbyte)1 : (sbyte)0;
+                *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(EffectDirector2D.InitializeClosure.NativeFieldInfoPtr_useParenting)) = value ? (sbyte)1 : (sbyte)0;
             }
         }
     }
