@@ -37,7 +37,7 @@ public class Effect : BaseEffect
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Field address is the object address plus the native field offset. The offset is
 			// looked up on each access instead of being cached.
-			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effectInitializes));
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effectInitializes));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppReferenceArray<IEffectInitialize> result;
 			// An unset native field reads as null here, not as an empty array.
@@ -58,7 +58,7 @@ public class Effect : BaseEffect
 			// The reference is stored through the GC write barrier so the native collector tracks
 			// it; a raw pointer store would bypass it. A null value stores a zero pointer and
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effectInitializes)), intPtr2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effectInitializes)), intPtr2);
 		}
 	}
 
@@ -67,7 +67,7 @@ public class Effect : BaseEffect
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediateEffectDeleter));
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediateEffectDeleter));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			IImmediateEffectDeleter result;
 			if (!(intPtr2 == IntPtr.Zero))
@@ -85,7 +85,7 @@ public class Effect : BaseEffect
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Same write-barrier rule as _effectInitializes. Assigning null clears the deleter.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediateEffectDeleter)), intPtr2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediateEffectDeleter)), intPtr2);
 		}
 	}
 
@@ -94,7 +94,7 @@ public class Effect : BaseEffect
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isActive));
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isActive));
 			// A bool is not a reference, so it is read straight from the field address with no
 			// barrier.
 			return *(bool*)intPtr;
@@ -103,7 +103,7 @@ public class Effect : BaseEffect
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A plain store is enough for a value-type field. No write barrier is involved.
-			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isActive));
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isActive));
 			*(bool*)intPtr = value;
 		}
 	}
