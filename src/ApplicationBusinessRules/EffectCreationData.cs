@@ -81,7 +81,7 @@ namespace ST.Effects.ApplicationBusinessRules
             {
                 // The field offset is added to the object's base address; the NotNull call throws
                 // if this wrapper holds no native object.
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_EffectTarget)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_EffectTarget);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 IEffectTarget result;
                 // A zero reference maps to null instead of a wrapper around a null pointer.
@@ -105,14 +105,14 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_InitialVelocity)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_InitialVelocity);
                 // Plain value fields are copied directly with no barrier, since they hold no
                 // managed references.
                 return *(UnityEngine.Vector3*)fieldAddress;
             }
             set
             {
-                *(UnityEngine.Vector3*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_InitialVelocity))) = value;
+                *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_InitialVelocity)) = value;
             }
         }
 
@@ -120,12 +120,12 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Position)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Position);
                 return *(UnityEngine.Vector3*)fieldAddress;
             }
             set
             {
-                *(UnityEngine.Vector3*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Position))) = value;
+                *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Position)) = value;
             }
         }
 
@@ -133,12 +133,12 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Rotation)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Rotation);
                 return *(UnityEngine.Quaternion*)fieldAddress;
             }
             set
             {
-                *(UnityEngine.Quaternion*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Rotation))) = value;
+                *(UnityEngine.Quaternion*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Rotation)) = value;
             }
         }
 
@@ -146,12 +146,12 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Scaling)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Scaling);
                 return *(UnityEngine.Vector3*)fieldAddress;
             }
             set
             {
-                *(UnityEngine.Vector3*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Scaling))) = value;
+                *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectCreationData.NativeFieldInfoPtr_Scaling)) = value;
             }
         }
     }

@@ -130,7 +130,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__spawnPoint)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__spawnPoint);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Geometry.Domain.IMovingPosition result;
                 // A zero field maps to null rather than to a wrapper of a null pointer.
@@ -153,7 +153,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__direction)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__direction);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Geometry.Domain.IDirectionGetter result;
                 if (intPtr == IntPtr.Zero)
@@ -173,7 +173,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectFactory)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectFactory);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 IEffectFactory result;
                 if (intPtr == IntPtr.Zero)
@@ -193,7 +193,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectPositioning)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectPositioning);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Effects.FrameworksAndDrivers.IEffectPositioning result;
                 if (intPtr == IntPtr.Zero)
@@ -213,7 +213,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectRotating)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectRotating);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Effects.FrameworksAndDrivers.IEffectRotating result;
                 if (intPtr == IntPtr.Zero)
@@ -233,7 +233,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectScaling)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectScaling);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 ST.Effects.FrameworksAndDrivers.IEffectScaling result;
                 if (intPtr == IntPtr.Zero)
@@ -253,14 +253,14 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__destroyOnEnd)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__destroyOnEnd);
                 // Booleans are read as one byte at the field offset, with no barrier since no
                 // reference is stored.
                 return *(bool*)fieldAddress;
             }
             set
             {
-                *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__destroyOnEnd))) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__destroyOnEnd)) = value;
             }
         }
 
@@ -272,7 +272,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__lastEffect)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__lastEffect);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 BaseEffect result;
                 if (intPtr == IntPtr.Zero)
@@ -292,7 +292,7 @@ namespace ST.Effects.ApplicationBusinessRules
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectTarget)));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EffectDirector.NativeFieldInfoPtr__effectTarget);
                 IntPtr intPtr = *(IntPtr*)fieldAddress;
                 IEffectTarget result;
                 if (intPtr == IntPtr.Zero)
