@@ -23,7 +23,7 @@ public class ActiveEffectDestroyer : Il2CppSystem.Object
 			// an empty set.
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ActiveEffectDestroyer.NativeFieldInfoPtr__effects));
 			HashSet<IImmediateEffectDeletable> result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				// A new wrapper is made on every read. It refers to the same native set, so
 				// changes made through it reach the native object.

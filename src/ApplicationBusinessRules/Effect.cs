@@ -41,7 +41,7 @@ public class Effect : BaseEffect
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Il2CppReferenceArray<IEffectInitialize> result;
 			// An unset native field reads as null here, not as an empty array.
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = new Il2CppReferenceArray<IEffectInitialize>(intPtr2);
 			}
@@ -70,7 +70,7 @@ public class Effect : BaseEffect
 			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediateEffectDeleter));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			IImmediateEffectDeleter result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = new IImmediateEffectDeleter(intPtr2);
 			}

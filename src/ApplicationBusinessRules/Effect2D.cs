@@ -24,7 +24,7 @@ public class Effect2D : BaseEffect
 			// returns null.
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Effect2D.NativeFieldInfoPtr__effectInitializes));
 			Il2CppReferenceArray<IEffectInitialize> result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				// Each read builds a new wrapper around the same native array, so compare contents
 				// rather than wrapper references.
@@ -50,7 +50,7 @@ public class Effect2D : BaseEffect
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(Effect2D.NativeFieldInfoPtr__immediateEffectDeleter));
 			IImmediateEffectDeleter result;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (intPtr2 != IntPtr.Zero)
 			{
 				result = new IImmediateEffectDeleter(intPtr2);
 				return result;
