@@ -11,8 +11,8 @@ using static ST.Effects.Tests.Native;
 namespace ST.Effects.Tests;
 
 /// <summary>
-/// The calls written for the native methods that the proxies resolved and never called: each
-/// reaches its native method with the object and every argument in its slot, and converts the result.
+/// The proxies' calls with arguments: each reaches its native method with the object and every
+/// argument in its slot, and converts the result.
 /// </summary>
 public unsafe class ProxyCallTests
 {

@@ -10,8 +10,8 @@ using static ST.Effects.Tests.Native;
 namespace ST.Effects.Tests;
 
 /// <summary>
-/// Each call the first commit's proxies make reaches the right native method with the right object
-/// and arguments, and what comes back is converted as the proxy says.
+/// Each proxy's calls and fields reach the right native method or field with the right object and
+/// arguments, and what comes back is converted as the proxy says.
 /// </summary>
 public unsafe class ProxyTests
 {
